@@ -1,0 +1,2 @@
+ using System;using System.Runtime.InteropServices;using ZALVERIXDoc_COM;using ZALVERIX_ODA;
+namespace CYVIVO{[ComVisible(true)]public interface IImporterCom{void Close();string DstFilePath();IZalverixDocCom Import(bool silentMode);void Init(string ExistingIbnPaths);void Init3(ImportDstList importDstList, string srcFilePath);bool ShowDialog(int hwnd);string SrcFilePath();void Init2(ImportDstList importDstList);}}
