@@ -14,6 +14,13 @@ namespace Host
 	/// </summary>
 	public static class Program
 	{
+		private static string dxfPath;
+
+		private static void ReadDxfPath(object sender, FormClosedEventArgs e)
+		{
+			dxfPath = ((Form)sender).Controls.Find("dxfPathTextBox", true)[0].Text;
+		}
+
 		[STAThread]
 		public static int Main(string[] args)
 		{
@@ -35,13 +42,13 @@ namespace Host
 					{
 						exporter.Init2(new ZalverixDocCom(rest[0]));
 					}
-					string dxfPath = null;
-					// The host is not told the path; it reads what the person typed in the dialog.
+					// The host is not told the path; it reads what the person typed when the dialog closes.
 					Application.Idle += (sender, e) =>
 					{
 						foreach (Form form in Application.OpenForms)
 						{
-							dxfPath = form.Controls.Find("dxfPathTextBox", true)[0].Text;
+							form.FormClosed -= ReadDxfPath;
+							form.FormClosed += ReadDxfPath;
 						}
 					};
 					if (exporter.ShowDialog(0))
