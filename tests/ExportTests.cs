@@ -59,7 +59,8 @@ namespace Tests
 			exporter.Init2(doc);
 			string dxfPath = ExportThroughDialog(exporter);
 			Assert.Equal(Dialog.Describe(Drawing()), ReadBack(dxfPath));
-			Assert.Equal(new[] { "0", "ENDSEC", "0", "EOF" }, File.ReadAllLines(dxfPath).Skip(File.ReadAllLines(dxfPath).Length - 4));
+			string[] lines = File.ReadAllLines(dxfPath);
+			Assert.Equal(new[] { "0", "ENDSEC", "0", "EOF" }, lines.Skip(lines.Length - 4));
 		}
 
 		[Fact]
