@@ -1,4 +1,4 @@
- using System;using System.Collections.Generic;using System.Linq;using System.Windows.Forms;using System.Runtime.InteropServices;using ZALVERIX_ODA;using ZALVERIX_ODA.Import;using ZALVERIX_ODA.UI;using Teigha.TD;using Teigha.Core;using ZALVERIX_ODA.Import;using ZALVERIX_ODA.UI;
+ using System;using System.Collections.Generic;using System.Linq;using System.Windows.Forms;using System.Runtime.InteropServices;using ZALVERIX_ODA;using ZALVERIX_ODA.Import;using ZALVERIX_ODA.UI;using Teigha.TD;using Teigha.Core;
 namespace CYVIVO{
 	/// <summary>
 	/// Every Init variant restarts the ODA runtime before creating the importer, so each must be

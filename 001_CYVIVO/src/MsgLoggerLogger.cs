@@ -1,4 +1,4 @@
- using System;using System.IO;using System.Text;using System.Security.Permissions;using ZALVERIX_ODA;using ZALVERIX_ODA.Export;using ZALVERIX_ODA.UI;using Teigha.TD;using ZALVERIXDoc_COM;using ZALVERIX_ODA;
+ using System;using System.IO;using System.Text;using System.Security.Permissions;using ZALVERIX_ODA;using ZALVERIX_ODA.Export;using ZALVERIX_ODA.UI;using Teigha.TD;using ZALVERIXDoc_COM;
 
 namespace CYVIVO
 {
